@@ -1,0 +1,17 @@
+using CommunityToolkit.Maui;
+using DyspozytorNadwodni.Services.Implementations;
+using DyspozytorNadwodni.Services.Interfaces;
+using ReactiveUI;
+
+namespace DyspozytorNadwodni
+{
+    public partial class App : Application
+    {
+        public App()
+        {
+            InitializeComponent();
+            // Built after InitializeComponent so shell pages can resolve merged styles.
+            MainPage = new AppShell();
+        }
+    }
+}
