@@ -10,7 +10,7 @@ namespace Common
         /// versionTolerance false means both sides need identical type shapes, so keep the Android
         /// apps and server models in step.
         /// </summary>
-        private readonly Serializer _serializer = new(new SerializerOptions(versionTolerance: false, disallowUnsafeTypes: true));
+        private readonly Serializer _serializer = new(SerializerOptions.Default.WithVersionTolerance(false).WithDisallowUnsafeType(true));
 
         public byte[] Serialize(object value)
         {

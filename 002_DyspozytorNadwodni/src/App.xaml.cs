@@ -1,6 +1,4 @@
 using CommunityToolkit.Maui;
-using DyspozytorNadwodni.Services.Implementations;
-using DyspozytorNadwodni.Services.Interfaces;
 using ReactiveUI;
 
 namespace DyspozytorNadwodni

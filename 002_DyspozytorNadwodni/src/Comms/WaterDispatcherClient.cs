@@ -149,7 +149,7 @@ namespace DyspozytorNadwodni.Comms
             {
                 var r = new DyspozytorNadwodni.Comms.Request.Request();
                 r.SetToken(token);
-                r.SetTopic(Topics.GetSnapshot);
+                r.SetTopic(Topics.RaftsToSail);
                 var list = ExecuteList<RaftToSail>(r);
                 return list;
             }
@@ -167,7 +167,7 @@ namespace DyspozytorNadwodni.Comms
                 // Frame order is username, then password, then topic; no token is sent.
                 r.AddParam(username);
                 r.AddParam(password);
-                r.SetTopic(Topics.LoginRequest);
+                r.SetTopic(Topics.AuthorizeWaterDispatcher);
                 return await ExecuteAsync<TokenWaterDispatcherResponse>(r);
             }
             catch (Exception ex)
@@ -180,7 +180,7 @@ namespace DyspozytorNadwodni.Comms
         public async Task<SuccessResponse> SetRaftAsSailed(string token, IList<long> ids)
         {
             var r = new DyspozytorNadwodni.Comms.Request.Request();
-            r.SetTopic(Topics.RaftSetChanges);
+            r.SetTopic(Topics.SetQueueRaftAsSailed);
             // Each id becomes its own 8-byte frame. An empty list sends only the token and topic.
             foreach (var item in ids)
             {

@@ -58,7 +58,7 @@ public class ReactiveQueueRaftWaterDispatcher : IReactiveQueueRaftWaterDispatche
 		foreach (var topic in _topics.Keys)
 		{
 			// The subscription topic is the topic name and token joined by a pipe, e.g.
-			// "RaftToSail|abc" for token abc.
+			// "RaftsToSail|abc" for token abc.
 			_client.Subscribe(string.Format("{0}|{1}", topic, token));
 		}
 
@@ -88,7 +88,7 @@ public class ReactiveQueueRaftWaterDispatcher : IReactiveQueueRaftWaterDispatche
 		var key = config.KeyExtractor.Extract(message);
 
 		// Only the RaftToSail topic feeds the raft stream; every topic is still cached below.
-		if (topic == Topics.RaftToSail.ToString())
+		if (topic == Topics.RaftsToSail.ToString())
 		{
 			var raft = message as RaftToSail;
 			if (raft != null)
@@ -112,7 +112,7 @@ public class ReactiveQueueRaftWaterDispatcher : IReactiveQueueRaftWaterDispatche
 
 			foreach (var topic in _topics.Keys)
 			{
-				if (topic == Topics.RaftToSail.ToString())
+				if (topic == Topics.RaftsToSail.ToString())
 				{
 					// These are the keys cached before the snapshot; any key the snapshot does not
 					// mention is treated as removed below.
@@ -150,7 +150,7 @@ public class ReactiveQueueRaftWaterDispatcher : IReactiveQueueRaftWaterDispatche
 						}
 					}
 
-					// Leftover keys are published with status Removed and then dropped from the
+					// Leftover keys are published with status Remove and then dropped from the
 					// cache.
 					foreach (var key in existingKeysSet)
 					{
@@ -158,7 +158,7 @@ public class ReactiveQueueRaftWaterDispatcher : IReactiveQueueRaftWaterDispatche
 						if (_lastValueCache.TryGet(topic, key, out val))
 						{
 							var v = val as RaftToSail;
-							v.UpdateStatus = RaftUpdateStatus.Removed;
+							v.UpdateStatus = RaftUpdateStatus.Remove;
 							if (v != null)
 								m_raftSubject.OnNext(v);
 						}

@@ -58,7 +58,7 @@ namespace DyspozytorNadwodni.ViewModels
 
         /// <summary>
         /// Asks for confirmation, then marks the raft as sailed on the server. It then publishes a
-        /// local Delete so the row leaves the queue without waiting for the server echo.
+        /// local Remove so the row leaves the queue without waiting for the server echo.
         /// </summary>
         private async Task SentToSail(RaftToSailViewModel raft)
         {
@@ -73,7 +73,7 @@ namespace DyspozytorNadwodni.ViewModels
 
                 if (isOk)
                 {
-                    // The local Delete is published only after the server call succeeds. If the
+                    // The local Remove is published only after the server call succeeds. If the
                     // call fails, the row stays and an alert is shown instead.
                     await m_service.SetRaftAsSailed([raft.QueueRaftId]);
                     m_service.PublishChange(new RaftToSail()
@@ -82,7 +82,7 @@ namespace DyspozytorNadwodni.ViewModels
                         RaftNumber = raft.Number,
                         QueueId = raft.QueueId,
                         Key = raft.Key,
-                        UpdateStatus = RaftUpdateStatus.Delete
+                        UpdateStatus = RaftUpdateStatus.Remove
                     });
                     
                     await m_dialogService.ToastAsync($"Łódź nr {raft.Number} została wysłana do spływu.", ToastDuration.Long, 20);
@@ -137,7 +137,7 @@ namespace DyspozytorNadwodni.ViewModels
                     
                     var topics = new Dictionary<string, Type>
                     {
-                        {Topics.Default.ToString(), typeof(RaftToSail)},
+                        {Topics.RaftsToSail.ToString(), typeof(RaftToSail)},
                     };
                     
                     // The last-value cache callback is empty, so cache updates trigger nothing
@@ -192,7 +192,7 @@ namespace DyspozytorNadwodni.ViewModels
                     var prevRaft = Rafts.Where(x => x.QueueRaftId == r.Id).FirstOrDefault();
                     if (prevRaft != null)
                     {
-                        if (r.UpdateStatus == RaftUpdateStatus.Normal)
+                        if (r.UpdateStatus == RaftUpdateStatus.Add)
                         {
                             var prevIndex = Rafts.IndexOf(prevRaft);
                             // The target is one past the last raft with a lower Number. For
@@ -217,7 +217,7 @@ namespace DyspozytorNadwodni.ViewModels
                         }
                         else
                         {
-                            // Any status other than Normal removes the row after applying its
+                            // Any status other than Add removes the row after applying its
                             // final state.
                             prevRaft.AcceptNewState(r);
                             Rafts.Remove(prevRaft);
@@ -225,9 +225,9 @@ namespace DyspozytorNadwodni.ViewModels
                     }
                     else
                     {
-                        // An update that is not Normal, for a raft not in the list, is ignored, so
-                        // a Delete is never inserted.
-                        if (r.UpdateStatus == RaftUpdateStatus.Normal)
+                        // An update that is not Add, for a raft not in the list, is ignored, so
+                        // a Remove is never inserted.
+                        if (r.UpdateStatus == RaftUpdateStatus.Add)
                         {
                             prevRaft = m_raftFactory.Create(r.RaftNumber);
                             prevRaft.AcceptNewState(r);

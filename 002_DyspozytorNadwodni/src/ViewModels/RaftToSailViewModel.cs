@@ -1,4 +1,5 @@
 using System;
+using Common;
 using CommunityToolkit.Mvvm.ComponentModel;
 using DyspozytorNadwodni.Factory;
 

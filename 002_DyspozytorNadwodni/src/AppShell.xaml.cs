@@ -1,0 +1,9 @@
+namespace DyspozytorNadwodni;
+
+public partial class AppShell : Shell
+{
+    public AppShell()
+    {
+        InitializeComponent();
+    }
+}
