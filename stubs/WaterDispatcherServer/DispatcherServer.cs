@@ -49,6 +49,7 @@ public sealed class DispatcherServer : IDisposable
         foreach (var raft in m_queue)
         {
             raft.Key = raft.Id.ToString();
+            raft.TimeStamp = DateTime.Now;
         }
 
         m_tokenManager = new TokenManager(secret, 60);
@@ -57,11 +58,11 @@ public sealed class DispatcherServer : IDisposable
     public void Start()
     {
         m_router = new RouterSocket();
-        m_router.Bind($"tcp://{m_host}:{SnapshotProtocol.Port}");
+        Bind(m_router, SnapshotProtocol.Port);
         m_router.ReceiveReady += (s, e) => ServeRequest(e.Socket.ReceiveMultipartMessage());
         m_publisher = new XPublisherSocket();
         m_publisher.Options.XPubVerbose = true;
-        m_publisher.Bind($"tcp://{m_host}:{StreamingProtocol.Port}");
+        Bind(m_publisher, StreamingProtocol.Port);
         m_publisher.ReceiveReady += (s, e) => OnSubscription(e.Socket.ReceiveFrameBytes());
         var heartbeat = new NetMQTimer(StreamingProtocol.HeartbeatInterval);
         heartbeat.Elapsed += (s, e) => m_publisher.SendFrame(StreamingProtocol.HeartbeatTopic);
@@ -69,6 +70,26 @@ public sealed class DispatcherServer : IDisposable
         m_poller.Add(m_publisher);
         m_poller.Add(heartbeat);
         m_poller.RunAsync("WaterDispatcherServer");
+    }
+
+    /// <summary>
+    /// A port that a stopped server of this process held is let go by NetMQ's I/O thread a little
+    /// later, so the bind waits for it up to five seconds.
+    /// </summary>
+    private void Bind(NetMQSocket socket, int port)
+    {
+        for (var tries = 0; ; tries++)
+        {
+            try
+            {
+                socket.Bind($"tcp://{m_host}:{port}");
+                return;
+            }
+            catch (AddressAlreadyInUseException) when (tries < 50)
+            {
+                Thread.Sleep(100);
+            }
+        }
     }
 
     public IList<RaftToSail> Queue
