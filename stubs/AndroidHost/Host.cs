@@ -36,12 +36,13 @@ public sealed class Host : IDisposable
     public void Start()
     {
         DispatcherProvider.SetCurrent(UiThread.Instance);
-        RxApp.MainThreadScheduler = new System.Reactive.Concurrency.SynchronizationContextScheduler(UiThread.Instance);
         typeof(SecureStorage).GetMethod("SetDefault", BindingFlags.NonPublic | BindingFlags.Static)!.Invoke(null, new object[] { Storage });
         DependencyService.Register<IFontNamedSizeService, FontNamedSizeService>();
 
         UiThread.Instance.Invoke(() =>
         {
+            // Set from the main thread: under a test runner ReactiveUI keeps this per thread.
+            RxApp.MainThreadScheduler = new System.Reactive.Concurrency.SynchronizationContextScheduler(UiThread.Instance);
             m_app = MauiProgram.CreateMauiApp();
             m_context = new MauiContext(new HostServices(m_app.Services, (page, arguments) => Alert(arguments)));
             var app = m_app.Services.GetRequiredService<IApplication>();

@@ -34,10 +34,10 @@ public abstract class HostTestBase : IDisposable
         return Host;
     }
 
-    protected Task StoreUser(string address = "tcp://127.0.0.1")
+    protected Task StoreUser(string token = "token", string address = "tcp://127.0.0.1")
     {
         var storage = new FileSecureStorage(StoragePath);
-        var user = new UserInfo { Token = "token", Username = "jan", Fullname = "Jan Kowalski", PersonId = 11 };
+        var user = new UserInfo { Token = token, Username = "jan", Fullname = "Jan Kowalski", PersonId = 11 };
         return Task.WhenAll(storage.SetAsync("hasAuth", JsonSerializer.Serialize(user)), storage.SetAsync("Address", address));
     }
 
@@ -114,6 +114,7 @@ public class HostTests : HostTestBase
         var saved = JsonSerializer.Deserialize<UserInfo>(await Host.Storage.GetAsync("hasAuth"));
         Assert.Equal("Jan Kowalski", saved.Fullname);
         Assert.Equal("tcp://127.0.0.1", await Host.Storage.GetAsync("Address"));
+        WaitFor(() => Get<HomeViewModel>().Rafts.Count == 5);
     }
 
     [Fact]

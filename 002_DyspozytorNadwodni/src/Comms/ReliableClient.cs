@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
 using Common;
 using NetMQ;
 using NetMQ.Sockets;
@@ -28,6 +30,7 @@ public sealed class ReliableClient : IDisposable
     private SubscriberSocket m_socket;
     private DateTime m_lastReceived;
     private int m_serverIndex = -1;
+    private bool m_started;
 
     private ReliableClient(IEnumerable<string> servers, Action<NetMQMessage> onMessage, Action<Exception, NetMQMessage> onError,
         Action onConnected, Action onReconnecting, Action onDisconnected)
@@ -55,14 +58,15 @@ public sealed class ReliableClient : IDisposable
     public static ReliableClient CreateInstance(string token, IEnumerable<string> servers, Action<NetMQMessage> onMessage,
         Action<Exception, NetMQMessage> onError, Action onConnected, Action onReconnecting, Action onDisconnected)
     {
-        var client = new ReliableClient(servers, onMessage, onError, onConnected, onReconnecting, onDisconnected);
-        client.Connect();
-        client.m_poller.RunAsync("ReliableClient");
-        return client;
+        return new ReliableClient(servers, onMessage, onError, onConnected, onReconnecting, onDisconnected);
     }
 
     public string SubscriberAddress { get; private set; }
 
+    /// <summary>
+    /// The first topic opens the connection, so the welcome, and the snapshot that the caller loads
+    /// on it, come once the caller holds this client and its data topic is subscribed.
+    /// </summary>
     public void Subscribe(string topic)
     {
         lock (m_topics)
@@ -70,7 +74,15 @@ public sealed class ReliableClient : IDisposable
             m_topics.Add(topic);
         }
 
-        m_poller.Run(() => m_socket?.Subscribe(topic));
+        if (m_started)
+        {
+            Task.Factory.StartNew(() => m_socket?.Subscribe(topic), CancellationToken.None, TaskCreationOptions.None, m_poller);
+            return;
+        }
+
+        m_started = true;
+        Connect();
+        m_poller.RunAsync("ReliableClient");
     }
 
     private void Connect()
@@ -135,7 +147,11 @@ public sealed class ReliableClient : IDisposable
 
     public void Dispose()
     {
-        m_poller.Stop();
+        if (m_poller.IsRunning)
+        {
+            m_poller.Stop();
+        }
+
         m_socket?.Dispose();
         m_poller.Dispose();
         m_onDisconnected();
