@@ -33,6 +33,11 @@ public sealed class Host : IDisposable
 
     private static Shell Shell => Shell.Current;
 
+    /// <summary>
+    /// The tab bar of the page shown (page, its ShellContent, ShellSection, then the TabBar).
+    /// </summary>
+    private TabBar TabBar => Page.Parent?.Parent?.Parent as TabBar;
+
     public void Start()
     {
         DispatcherProvider.SetCurrent(UiThread.Instance);
@@ -116,7 +121,7 @@ public sealed class Host : IDisposable
             text.AppendLine(string.Join(" ", buttons));
         }
 
-        if (Shell.CurrentItem is TabBar tabBar)
+        if (TabBar is { } tabBar)
         {
             text.AppendLine("tabs: " + string.Join(" | ", tabBar.Items.Select(x => x == tabBar.CurrentItem ? $"<{x.Title}>" : x.Title)));
         }
@@ -161,7 +166,7 @@ public sealed class Host : IDisposable
             return;
         }
 
-        var tab = (Shell.CurrentItem as TabBar)?.Items.FirstOrDefault(x => x.Title == text) ?? throw new ArgumentException($"No button {text}.");
+        var tab = TabBar?.Items.FirstOrDefault(x => x.Title == text) ?? throw new ArgumentException($"No button {text}.");
         _ = Shell.GoToAsync($"///{tab.CurrentItem.Route}");
     });
 
