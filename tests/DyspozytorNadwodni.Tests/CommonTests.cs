@@ -2,6 +2,7 @@ using System.ComponentModel;
 using Common;
 using Common.Auth;
 using Common.Product;
+using NetMQ;
 using JWT.Exceptions;
 using Xunit;
 
@@ -37,6 +38,21 @@ public class CommonTests
         Assert.Equal(10, back.Count);
         Assert.Equal(RaftUpdateStatus.Remove, back.UpdateStatus);
         Assert.Equal(403, serializer.Deserialize(serializer.Serialize(403)) as int?);
+    }
+
+    [Fact]
+    public void FramesAreReadAsAddressTopicAndBodyByTheirCount()
+    {
+        var published = NetMqMessageExtensions.CreateMessage("RaftsToSail", new byte[] { 1, 2 });
+        published.Push("RaftsToSail|token");
+        published.Parse(out var body, out var topic, out var address);
+        Assert.Equal("RaftsToSail|token", address);
+        Assert.Equal("RaftsToSail", topic);
+        Assert.Equal(new byte[] { 1, 2 }, body);
+
+        NetMqMessageExtensions.CreateMessage("", new byte[] { 3 }).Parse(out body, out topic);
+        Assert.Equal("", topic);
+        Assert.Equal(new byte[] { 3 }, body);
     }
 
     [Fact]
