@@ -11,7 +11,7 @@ TaskCompletionSource<bool> pendingAlert = null;
 AlertArguments pendingArguments = null;
 var host = new Host(storagePath, Console.Out, arguments =>
 {
-    Console.WriteLine($"--- {arguments.Title} ---\n{arguments.Message}\n[{arguments.Accept}] [{arguments.Cancel}]");
+    Console.WriteLine($"--- {arguments.Title} ---\n{arguments.Message}\n{string.Join(" ", Answers(arguments).Select(x => $"[{x}]"))}");
     pendingArguments = arguments;
     pendingAlert = new TaskCompletionSource<bool>();
     return pendingAlert.Task;
@@ -29,7 +29,7 @@ while ((line = Console.ReadLine()) != null)
         var alert = pendingAlert;
         if (line != pendingArguments.Accept && line != pendingArguments.Cancel)
         {
-            Console.WriteLine($"Answer {pendingArguments.Accept} or {pendingArguments.Cancel}");
+            Console.WriteLine($"Answer {string.Join(" or ", Answers(pendingArguments))}");
             continue;
         }
 
@@ -69,3 +69,6 @@ while ((line = Console.ReadLine()) != null)
 }
 
 host.Dispose();
+
+// An alert's answers: its accept, if it has one, and its cancel.
+static IEnumerable<string> Answers(AlertArguments arguments) => new[] { arguments.Accept, arguments.Cancel }.Where(x => x != null);

@@ -1,10 +1,7 @@
 using Common.Auth;
-using DyspozytorNadwodni.Services;
 using DyspozytorNadwodni.ViewModels;
 using DyspozytorNadwodni.Views;
 using AndroidHost;
-using CommunityToolkit.Maui.Core;
-using Microsoft.Extensions.DependencyInjection;
 using WaterDispatcherServer;
 using Xunit;
 
@@ -77,56 +74,44 @@ public class HomeTests : HostTestBase
     }
 
     [Fact]
-    public async Task SendingARaftOffTakesItOutOfTheServerQueueAndTheListAndARefusalShowsAnAlert()
+    public async Task SendingARaftOffAsksFirstThenTakesItOutOfTheServerQueueAndTheListAndARefusalShowsAnAlert()
     {
         var home = await StartHome();
-        var dialog = new ConfirmingDialogService();
-        var sender = ActivatorUtilities.CreateInstance<HomeViewModel>(Host.Services, dialog);
-        var raft = UiThread.Instance.Invoke(() => home.Rafts.First(x => x.Number == 8));
+        var console = Console.Out;
+        var toasts = new StringWriter();
+        Console.SetOut(TextWriter.Synchronized(toasts));
+        try
+        {
+            AlertAnswer = false;
+            Host.Tap("8");
+            WaitFor(() => Alerts == 1 && !home.IsBusy);
+            Assert.Equal("Czy na pewno chcesz wysłać łódź nr 8 do spływu?", LastAlert);
+            Assert.Contains(8, Numbers(home));
+            Assert.Contains(m_server.Queue, x => x.RaftNumber == 8);
 
-        await UiThread.Instance.Invoke(() => sender.SentToSailCommand.ExecuteAsync(raft));
-        WaitFor(() => !Numbers(home).Contains(8));
-        Assert.DoesNotContain(m_server.Queue, x => x.RaftNumber == 8);
-        Assert.Equal(new[] { "Czy na pewno chcesz wysłać łódź nr 8 do spływu?", "Łódź nr 8 została wysłana do spływu." }, dialog.Shown);
+            AlertAnswer = true;
+            Host.Tap("8");
+            WaitFor(() => !Numbers(home).Contains(8));
+            Assert.DoesNotContain(m_server.Queue, x => x.RaftNumber == 8);
+            WaitFor(() => toasts.ToString().Contains("Łódź nr 8 została wysłana do spływu."));
 
-        var gone = Get<RaftToSailViewModelFactory>().Create(99);
-        gone.QueueRaftId = 999;
-        await UiThread.Instance.Invoke(() => sender.SentToSailCommand.ExecuteAsync(gone));
-        Assert.Equal("Wystąpił problem z wysyłaniem łodzi do spływu.", dialog.Shown.Last());
-        Assert.Equal(new[] { 3, 14, 19, 27 }, Numbers(home));
-        Assert.Equal(4, m_server.Queue.Count);
+            var gone = Get<RaftToSailViewModelFactory>().Create(99);
+            gone.QueueRaftId = 999;
+            await UiThread.Instance.Invoke(() => home.SentToSailCommand.ExecuteAsync(gone));
+            Assert.Equal(4, Alerts);
+            Assert.Equal("Wystąpił problem z wysyłaniem łodzi do spływu.", LastAlert);
+            Assert.Equal(new[] { 3, 14, 19, 27 }, Numbers(home));
+            Assert.Equal(4, m_server.Queue.Count);
+        }
+        finally
+        {
+            Console.SetOut(console);
+        }
     }
 
     public override void Dispose()
     {
         base.Dispose();
         m_server.Dispose();
-    }
-
-    private class ConfirmingDialogService : IDialogService
-    {
-        public List<string> Shown { get; } = new();
-
-        public Task<bool> ShowConfirmationAsync(string title, string message, string ok = "Tak", string no = "Nie")
-        {
-            Shown.Add(message);
-            return Task.FromResult(true);
-        }
-
-        public Task ShowAlertAsync(string title, string message, string cancel, string accept = null)
-        {
-            Shown.Add(message);
-            return Task.CompletedTask;
-        }
-
-        public Task ToastAsync(string message, ToastDuration duration, int textSize = 14)
-        {
-            Shown.Add(message);
-            return Task.CompletedTask;
-        }
-
-        public Task<string> ShowActionsAsync(string title, string message, string destruction, params string[] buttons) => throw new NotSupportedException();
-
-        public Task SnackBarAsync(string message, string actionText, Action action = null) => throw new NotSupportedException();
     }
 }

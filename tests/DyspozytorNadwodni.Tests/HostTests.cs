@@ -19,14 +19,16 @@ public abstract class HostTestBase : IDisposable
     protected readonly StringWriter Output = new();
     protected Host Host;
     protected int Alerts;
+    protected string LastAlert;
     protected bool AlertAnswer = true;
 
     protected Host Start()
     {
         var knownTypes = typeof(HomeViewModel).GetField("m_knownTypes", BindingFlags.NonPublic | BindingFlags.Static);
         ((System.Collections.IDictionary)knownTypes.GetValue(null)).Clear();
-        Host = new Host(StoragePath, TextWriter.Synchronized(Output), _ =>
+        Host = new Host(StoragePath, TextWriter.Synchronized(Output), arguments =>
         {
+            LastAlert = arguments.Message;
             Interlocked.Increment(ref Alerts);
             return Task.FromResult(AlertAnswer);
         });
