@@ -66,8 +66,8 @@ namespace Common
 
         public override string ToString()
         {
-            // The hh format is a 12-hour clock with no AM/PM marker, so 13:05 prints as 01:05.
-            return $"Łódka: Kolejka id: {QueueId}. Numer łódki: {RaftNumber}. ID: {Id}, Kolejność: {Order}, Czas:{TimeStamp:hh:mm:ss.fff}";
+            // The HH format is the 24-hour clock, so 13:05 prints as 13:05.
+            return $"Łódka: Kolejka id: {QueueId}. Numer łódki: {RaftNumber}. ID: {Id}, Kolejność: {Order}, Czas:{TimeStamp:HH:mm:ss.fff}";
         }
     }
 

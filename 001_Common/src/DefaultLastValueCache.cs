@@ -52,8 +52,14 @@ namespace Common
         {
             if (_cache.TryGetValue(topic, out var dict))
             {
-                // Throws InvalidCastException when data is not a TValue; a null is stored despite
-                // the name, never removed.
+                // A null removes the key, as Remove does.
+                if (data == null)
+                {
+                    Remove(topic, key);
+                    return;
+                }
+
+                // Throws InvalidCastException when data is not a TValue.
                 var value = (TValue)data;
                 dict[key] = value;
                 // Runs after the value is stored, on the caller's thread.

@@ -45,8 +45,8 @@ namespace Common
 
         public override string ToString()
         {
-            // The hh format drops the hour of day above 12 with no AM/PM marker.
-            return $"Łódka: Kolejka id: {QueueId}. Numer łódki: {RaftNumber}. ID: {Id}, Kolejność: {Order}, Czas:{TimeStamp:hh:mm:ss.fff}";
+            // The HH format is the 24-hour clock, so afternoon hours print as 13 to 23.
+            return $"Łódka: Kolejka id: {QueueId}. Numer łódki: {RaftNumber}. ID: {Id}, Kolejność: {Order}, Czas:{TimeStamp:HH:mm:ss.fff}";
         }
     }
 

@@ -67,12 +67,14 @@ public class CommonTests
         cache.AddOrUpdateOrRemove("b", "3", "three");
         cache.AddOrUpdateOrRemove("unknown", "4", "four");
         cache.Remove("a", "2");
+        cache.AddOrUpdateOrRemove("b", "3", null);
 
         Assert.True(cache.TryGet("a", "1", out var value));
         Assert.Equal("uno", value);
         Assert.False(cache.TryGet("a", "2", out _));
         Assert.Equal(new[] { "1" }, cache.AllKeys("a"));
-        Assert.Equal(new[] { "a/1=one", "a/2=two", "a/1=uno", "b/3=three", "a/2=two" }, updates);
+        Assert.Empty(cache.AllKeys("b"));
+        Assert.Equal(new[] { "a/1=one", "a/2=two", "a/1=uno", "b/3=three", "a/2=two", "b/3=three" }, updates);
     }
 
     [Fact]
