@@ -1,4 +1,6 @@
+using Common;
 using Common.Auth;
+using DyspozytorNadwodni.Services;
 using DyspozytorNadwodni.ViewModels;
 using DyspozytorNadwodni.Views;
 using AndroidHost;
@@ -38,6 +40,10 @@ public class HomeTests : HostTestBase
 
         m_server.RemoveRaft(14);
         WaitFor(() => Numbers(home).SequenceEqual(new[] { 3, 5, 8, 19, 27 }));
+
+        var three = m_server.Queue.First(x => x.RaftNumber == 3);
+        Get<IReactiveQueueRaftWaterDispatcher>().PublishChange(new RaftToSail { Id = three.Id, Key = three.Key, QueueId = three.QueueId, RaftNumber = 20 });
+        WaitFor(() => Numbers(home).SequenceEqual(new[] { 5, 8, 19, 20, 27 }));
     }
 
     [Fact]

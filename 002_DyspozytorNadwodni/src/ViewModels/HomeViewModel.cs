@@ -195,16 +195,17 @@ namespace DyspozytorNadwodni.ViewModels
                         if (r.UpdateStatus == RaftUpdateStatus.Add)
                         {
                             var prevIndex = Rafts.IndexOf(prevRaft);
-                            // The target is one past the last raft with a lower Number. For
-                            // example, with Numbers [2,5,9] and an update to 7, the target is
-                            // index 2.
-                            var nextRaft = Rafts.Where(x => x.Number < r.RaftNumber).LastOrDefault();
+                            // The target is one past the last other raft with a lower Number,
+                            // counted without this raft, as Move takes it out first. For example,
+                            // with Numbers [2,5,9] and 2 updated to 7, the target is index 1.
+                            var nextRaft = Rafts.Where(x => x != prevRaft && x.Number < r.RaftNumber).LastOrDefault();
                             // If no raft has a lower Number, the target is the front.
                             var newIndex = 0;
 
                             if (nextRaft != null)
                             {
                                 newIndex = Rafts.IndexOf(nextRaft) + 1;
+                                if (newIndex > prevIndex) newIndex--;
                             }
 
                             // State is applied before the move, so Number is already updated when
