@@ -80,6 +80,16 @@ public class HomeTests : HostTestBase
     }
 
     [Fact]
+    public async Task StatusIsDisconnectedWhenTheServerRefusesTheQueueOfAnExpiredLogin()
+    {
+        await StoreUser(new TokenManager(ServerTests.Secret, 60).GenerateToken(new User { Username = "jan" }, -1));
+        Start();
+        WaitFor(() => Page is HomePage);
+        WaitFor(() => Get<ConnectivityStatusViewModel>().Status == "Rozłączono");
+        Assert.Empty(Get<HomeViewModel>().Rafts);
+    }
+
+    [Fact]
     public async Task SendingARaftOffAsksFirstThenTakesItOutOfTheServerQueueAndTheListAndARefusalShowsAnAlert()
     {
         var home = await StartHome();

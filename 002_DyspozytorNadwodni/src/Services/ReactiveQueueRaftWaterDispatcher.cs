@@ -168,7 +168,10 @@ public class ReactiveQueueRaftWaterDispatcher : IReactiveQueueRaftWaterDispatche
 			}
 		}
 		catch (Exception ex)
-			{ }
+		{
+			// Without the snapshot the queue is stale, so the connection is not shown as Connected.
+			m_subject.OnNext(new ConnectionInfo(ConnectionStatus.Closed, _client.SubscriberAddress));
+		}
 	}
 
 	public IObservable<RaftToSail> GetRaftToSailStream()
