@@ -30,6 +30,8 @@ namespace DyspozytorNadwodni.Comms
         /// </summary>
         public void Connect()
         {
+            // A socket from an earlier Connect is let go before its replacement.
+            _socket?.Dispose();
             _socket = new RequestSocket();
             // A fresh random identity is set on every call, so each new socket appears to the
             // server as a new peer.

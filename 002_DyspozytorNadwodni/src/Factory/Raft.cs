@@ -25,7 +25,7 @@ public class Raft
 
     public override string ToString()
     {
-        // "hh" is the 12-hour clock with no AM/PM marker, so 14:05 prints as 02:05.
-        return $"Łódka (Raft): Qid: {QueueId}. Numer łódki: {RaftNumber}. ID: {Id}, Kolejność: {Order}, Czas:{TimeStamp:hh:mm:ss.fff}";
+        // "HH" is the 24-hour clock, so 14:05 prints as 14:05.
+        return $"Łódka (Raft): Qid: {QueueId}. Numer łódki: {RaftNumber}. ID: {Id}, Kolejność: {Order}, Czas:{TimeStamp:HH:mm:ss.fff}";
     }
 }

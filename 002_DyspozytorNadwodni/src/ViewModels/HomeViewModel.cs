@@ -116,8 +116,8 @@ namespace DyspozytorNadwodni.ViewModels
         
         /// <summary>
         /// This is one-time setup of the transport and queue subscription, guarded by
-        /// m_subscriberd. Any exception is swallowed and the flag stays false, so the next call
-        /// retries.
+        /// m_subscriberd. Any exception is reported with a toast and the flag stays false, so the
+        /// next call retries.
         /// </summary>
         public void Appearing2()
         {
@@ -126,7 +126,7 @@ namespace DyspozytorNadwodni.ViewModels
                 if(!m_subscriberd)
                 {
                     // m_knownTypes is static, so Add throws on a duplicate key if a second
-                    // HomeViewModel instance runs this. That throw is swallowed, so the second
+                    // HomeViewModel instance runs this. That throw is caught below, so the second
                     // instance never subscribes.
                     m_knownTypes.Add(typeof(RaftToSail), new TypeConfig()
                     {
@@ -163,6 +163,7 @@ namespace DyspozytorNadwodni.ViewModels
             }
             catch (Exception)
             {
+                _ = m_dialogService.ToastAsync("Problem z połączeniem z serwerem kolejki.", ToastDuration.Long, 12);
             }
         }
 
