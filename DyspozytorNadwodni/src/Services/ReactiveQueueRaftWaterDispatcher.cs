@@ -105,8 +105,8 @@ public class ReactiveQueueRaftWaterDispatcher : IReactiveQueueRaftWaterDispatche
 			m_subject.OnNext(new ConnectionInfo(ConnectionStatus.Connected, _client.SubscriberAddress));
 			// The request endpoint is the subscriber address with 5263 swapped for 5264, e.g.
 			// host:5263 becomes host:5264. Replace changes every occurrence of those digits.
-			var address = _client.SubscriberAddress.Replace(5263.ToString(),
-				5264.ToString());
+			var address = _client.SubscriberAddress.Replace(StreamingProtocol.Port.ToString(),
+				SnapshotProtocol.Port.ToString());
 			using var client = new WaterDispatcherClient(TimeSpan.FromSeconds(30), address);
 			client.Connect();
 
@@ -209,8 +209,8 @@ public class ReactiveQueueRaftWaterDispatcher : IReactiveQueueRaftWaterDispatche
 	/// </summary>
 	public async Task<SuccessResponse> SetRaftAsSailed(IList<long> ids)
 	{
-		var address = _client.SubscriberAddress.Replace(5263.ToString(),
-				5264.ToString());
+		var address = _client.SubscriberAddress.Replace(StreamingProtocol.Port.ToString(),
+				SnapshotProtocol.Port.ToString());
 		using var client = new WaterDispatcherClient(TimeSpan.FromSeconds(30), address);
 		client.Connect();
 		try

@@ -4,6 +4,7 @@ using System.Reactive.Linq;
 using System.Reactive.Subjects;
 using System.Text.Json;
 using System.Threading.Tasks;
+using Common;
 using Common.Auth;
 using DyspozytorNadwodni.Comms;
 using DyspozytorNadwodni.Comms.Transport;
@@ -57,7 +58,7 @@ public class UserProvider : IUserProvider
         m_subject.OnNext(new LoginInfo(LoginStatus.InProgress, "Trwa logowanie..."));
         // The stored address carries no port, so 5264 is appended, e.g. "host" becomes
         // "host:5264".
-        var address = string.Format("{0}:{1}", m_address, 5264);
+        var address = string.Format("{0}:{1}", m_address, SnapshotProtocol.Port);
         using var client = new WaterDispatcherClient(TimeSpan.FromSeconds(10), address);
         client.Connect();
         try
@@ -108,5 +109,5 @@ public class UserProvider : IUserProvider
         )
     ).Publish().RefCount();
 
-    public string Address => string.Format("{0}:{1}", m_address, 5264); 
+    public string Address => string.Format("{0}:{1}", m_address, SnapshotProtocol.Port); 
 }

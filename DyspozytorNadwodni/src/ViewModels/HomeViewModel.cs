@@ -148,7 +148,7 @@ namespace DyspozytorNadwodni.ViewModels
                     });
 
                     var uriBuilder = new UriBuilder(new Uri(m_userProvider.Address));
-                    uriBuilder.Port = 5263;
+                    uriBuilder.Port = StreamingProtocol.Port;
                     
                     // UriBuilder adds a trailing slash, which is trimmed so the address ends at
                     // the port.
