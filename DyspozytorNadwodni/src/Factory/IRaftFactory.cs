@@ -7,6 +7,6 @@ namespace DyspozytorNadwodni.Factory
     /// </summary>
     public interface IRaftFactory
     {
-        Raft Create(RaftToSail ticker);
+        Raft Create(RaftToSail raft);
     }
 }

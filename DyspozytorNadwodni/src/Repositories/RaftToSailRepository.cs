@@ -9,11 +9,11 @@ using DyspozytorNadwodni.Factory;
 namespace DyspozytorNadwodni.Repositories;
 internal class RaftToSailRepository : IRaftToSailRepository
 {
-    private readonly IRaftToSailClient tickerClient;
+    private readonly IRaftToSailClient raftToSailClient;
     private readonly IRaftFactory raftFactory;
-    public RaftToSailRepository(IRaftToSailClient tickerClient, IRaftFactory raftFactory)
+    public RaftToSailRepository(IRaftToSailClient raftToSailClient, IRaftFactory raftFactory)
     {
-        this.tickerClient = tickerClient;
+        this.raftToSailClient = raftToSailClient;
         this.raftFactory = raftFactory;
     }
 
@@ -24,7 +24,7 @@ internal class RaftToSailRepository : IRaftToSailRepository
     public IObservable<Raft> GetRaftAvailableStream()
     {
         return
-            Observable.Defer(() => tickerClient.GetRaftToSailStream())
+            Observable.Defer(() => raftToSailClient.GetRaftToSailStream())
             .Select(raftFactory.Create)
             .Catch(Observable.Empty<Raft>())
             .Repeat()

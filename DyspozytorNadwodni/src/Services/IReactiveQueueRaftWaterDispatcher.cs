@@ -17,7 +17,7 @@ namespace DyspozytorNadwodni.Services
         /// <summary>
         /// Takes the server list, type configuration, topic-to-type map and the cache to use.
         /// </summary>
-        void Initialize(string username, IEnumerable<string> server, IDictionary<Type, TypeConfig> knownTypes, IDictionary<string, Type> topics, ILastValueCache lastValueCache);
+        void Initialize(string token, IEnumerable<string> servers, IDictionary<Type, TypeConfig> knownTypes, IDictionary<string, Type> topics, ILastValueCache lastValueCache);
         System.IObservable<RaftToSail> GetRaftToSailStream();
         /// <summary>
         /// Unlike the client method of the same name, no token is passed here.

@@ -31,19 +31,19 @@ public class ReactiveQueueRaftWaterDispatcher : IReactiveQueueRaftWaterDispatche
 	private Subject<ConnectionInfo> m_subject = new Subject<ConnectionInfo>();
 	private Subject<RaftToSail> m_raftSubject = new Subject<RaftToSail>();
 
-	public void Initialize(string token, IEnumerable<string> server, IDictionary<Type, TypeConfig> knownTypes, IDictionary<string, Type> topics, ILastValueCache lastValueCache)
+	public void Initialize(string token, IEnumerable<string> servers, IDictionary<Type, TypeConfig> knownTypes, IDictionary<string, Type> topics, ILastValueCache lastValueCache)
 	{
 		_knownTypes = knownTypes;
 		_topics = topics;
 		m_token = token;
 		_lastValueCache = lastValueCache;
-		m_server = server.First();
+		m_server = servers.First();
 		// This is emitted before the client exists, and a Subject keeps no history, so observers
 		// that subscribe later never see it.
-		m_subject.OnNext(new ConnectionInfo(ConnectionStatus.Connecting, server.First()));
+		m_subject.OnNext(new ConnectionInfo(ConnectionStatus.Connecting, servers.First()));
 		// GetSnapshots is handed to the client as a callback, so each time the client invokes it,
 		// Connected is reported and the snapshot is reloaded.
-		_client = ReliableClient.CreateInstance(token, server, HandleUpdate,
+		_client = ReliableClient.CreateInstance(token, servers, HandleUpdate,
 			(x, m) =>
 			{
 				m_subject.OnNext(new ConnectionInfo(ConnectionStatus.Closed, _client.SubscriberAddress));
@@ -62,9 +62,9 @@ public class ReactiveQueueRaftWaterDispatcher : IReactiveQueueRaftWaterDispatche
 			_client.Subscribe(string.Format("{0}|{1}", topic, token));
 		}
 
-		var tickerClient = new RaftToSailClient(this);
-		var tickerFactory = new RaftFactory();
-		RaftToSailRepository = new RaftToSailRepository(tickerClient, tickerFactory);
+		var raftToSailClient = new RaftToSailClient(this);
+		var raftFactory = new RaftFactory();
+		RaftToSailRepository = new RaftToSailRepository(raftToSailClient, raftFactory);
 	}
 
 	public void PublishChange(RaftToSail raft)

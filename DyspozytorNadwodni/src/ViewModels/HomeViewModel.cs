@@ -112,18 +112,18 @@ namespace DyspozytorNadwodni.ViewModels
         
         [ObservableProperty] private bool _isBusy;
         
-        private bool m_subscriberd; 
+        private bool m_subscribed; 
         
         /// <summary>
         /// This is one-time setup of the transport and queue subscription, guarded by
-        /// m_subscriberd. Any exception is reported with a toast and the flag stays false, so the
+        /// m_subscribed. Any exception is reported with a toast and the flag stays false, so the
         /// next call retries.
         /// </summary>
-        public void Appearing2()
+        public void OnAppearing()
         {
             try
             {
-                if(!m_subscriberd)
+                if(!m_subscribed)
                 {
                     // m_knownTypes is static, so Add throws on a duplicate key if a second
                     // HomeViewModel instance runs this. That throw is caught below, so the second
@@ -158,7 +158,7 @@ namespace DyspozytorNadwodni.ViewModels
                     
                     SubscribeQueueUpdate();
                     // The flag is set only after subscribing succeeds.
-                    m_subscriberd = true;
+                    m_subscribed = true;
                 }
             }
             catch (Exception)
@@ -183,7 +183,7 @@ namespace DyspozytorNadwodni.ViewModels
         /// Applies one raft update to Rafts, which is kept in ascending Number order. Existing rows
         /// are moved or removed, and new rows are inserted at the sorted position.
         /// </summary>
-        private void UpdateQueue(DyspozytorNadwodni.Factory.Raft r)
+        private void UpdateQueue(Raft r)
         {
             // m_sync is static, so updates from every instance are serialised.
             lock (m_sync)

@@ -80,8 +80,8 @@ namespace DyspozytorNadwodni.ViewModels
         [RelayCommand]
         private async Task Load()
         {
-            var adress =  await SecureStorage.GetAsync("Address");
-            Address = adress ?? "";
+            var address =  await SecureStorage.GetAsync("Address");
+            Address = address ?? "";
         }
 
 

@@ -49,12 +49,9 @@ namespace DyspozytorNadwodni.ViewModels
             Number = 0;
         }
         
-        /// <summary>
-        /// The name parameter is stored as the raft Number.
-        /// </summary>
-        public RaftToSailViewModel(int name)
+        public RaftToSailViewModel(int number)
         {
-            Number = name;
+            Number = number;
             TimeStamp = DateTime.Now;
         }
 

@@ -15,8 +15,8 @@ public partial class HomePage : ContentPage
 
     void HomePage_Appearing(object? sender, EventArgs e)
     {
-        // Runs on every appearance, not just the first, so Appearing2 must tolerate repeat calls.
-        if (BindingContext is HomeViewModel viewModel) viewModel.Appearing2();
+        // Runs on every appearance, not just the first, so OnAppearing must tolerate repeat calls.
+        if (BindingContext is HomeViewModel viewModel) viewModel.OnAppearing();
 
     }
 }
