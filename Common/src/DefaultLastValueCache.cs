@@ -41,10 +41,10 @@ namespace Common
 
         public bool TryGet(string topic, string key, out object data)
         {
-            TValue data2 = default;
+            TValue value = default;
             // An unknown topic or key returns false and sets data to the default of TValue.
-            bool result = _cache.TryGetValue(topic, out var dict) && dict.TryGetValue(key, out data2);
-            data = data2;
+            bool result = _cache.TryGetValue(topic, out var dict) && dict.TryGetValue(key, out value);
+            data = value;
             return result;
         }
 

@@ -152,8 +152,7 @@ namespace DyspozytorNadwodni.Comms
                 var r = new DyspozytorNadwodni.Comms.Request.Request();
                 r.SetToken(token);
                 r.SetTopic(Topics.RaftsToSail);
-                var list = ExecuteList<RaftToSail>(r);
-                return list;
+                return ExecuteList<RaftToSail>(r);
             }
             catch (Exception ex)
             {

@@ -77,7 +77,7 @@ public class ReactiveQueueRaftWaterDispatcher : IReactiveQueueRaftWaterDispatche
 	{
 		var topic = m.First.ConvertToString();
 
-		var body = (byte[])m.Last.Buffer;
+		var body = m.Last.Buffer;
 
 		// A topic missing from either map throws KeyNotFoundException, and the message never
 		// reaches the cache.

@@ -199,13 +199,12 @@ namespace DyspozytorNadwodni.ViewModels
         /// </summary>
         public int CompareTo(object o)
         {
-            var me = this;
             var other = (RaftToSailViewModel)o;
 
-            var queueRoundComp = me.QueueRound.CompareTo(other.QueueRound);
+            var queueRoundComp = QueueRound.CompareTo(other.QueueRound);
             if (queueRoundComp == 0)
             {
-                return me.Order.CompareTo(other.Order);
+                return Order.CompareTo(other.Order);
             }
 
             return queueRoundComp;
